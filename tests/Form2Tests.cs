@@ -1,5 +1,8 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Aero_Taskbar_Color_Changer.My;
@@ -26,6 +29,21 @@ namespace Aero_Taskbar_Color_Changer.Tests
 			raise.Invoke(control, new object[] { args });
 		}
 
+		// Answers the dialog that opens next, as a user would: types into its focused box, then presses a button.
+		private static void Answer(string button, string typed = null)
+		{
+			Timer timer = new Timer { Interval = 300 };
+			timer.Tick += (sender, e) => {
+				timer.Dispose();
+				Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
+				if (typed != null) {
+					dialog.ActiveControl.Text = typed;
+				}
+				dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+			};
+			timer.Start();
+		}
+
 		[Fact]
 		public void SwatchGivesForm1ItsColourAndClearsAnEarlierImage()
 		{
@@ -33,6 +51,68 @@ namespace Aero_Taskbar_Color_Changer.Tests
 			Click(form2.PictureBox8);
 			Assert.Equal(Color.Red, form1.BackColor);
 			Assert.Null(form1.BackgroundImage);
+		}
+
+		[Fact]
+		public void OwnColourOnOkGivesForm1TheChosenColourAndClearsTheImage()
+		{
+			form1.BackgroundImage = new Bitmap(4, 4);
+			form2.ColorDialog1.Color = Color.Teal;
+			Answer("OK");
+			Click(form2.LinkLabel1, "OnLinkClicked");
+			Assert.Equal(Color.Teal.ToArgb(), form1.BackColor.ToArgb());
+			Assert.Null(form1.BackgroundImage);
+		}
+
+		[Fact]
+		public void BackgroundImageOnOpenGivesForm1TheChosenPng()
+		{
+			string png = Path.Combine(Path.GetTempPath(), "taskbar-test.png");
+			using (Bitmap bitmap = new Bitmap(6, 3)) {
+				bitmap.SetPixel(0, 0, Color.Orange);
+				bitmap.Save(png, ImageFormat.Png);
+			}
+			Answer("Open", png);
+			Click(form2.LinkLabel2, "OnLinkClicked");
+			Bitmap shown = (Bitmap)form1.BackgroundImage;
+			Assert.Equal(new Size(6, 3), shown.Size);
+			Assert.Equal(Color.Orange.ToArgb(), shown.GetPixel(0, 0).ToArgb());
+		}
+
+		[Fact]
+		public void CancelInEitherDialogChangesNothing()
+		{
+			Image image = new Bitmap(4, 4);
+			form1.BackgroundImage = image;
+			form1.BackColor = Color.Red;
+			form2.ColorDialog1.Color = Color.Teal;
+			Answer("Cancel");
+			Click(form2.LinkLabel1, "OnLinkClicked");
+			Answer("Cancel");
+			Click(form2.LinkLabel2, "OnLinkClicked");
+			Assert.Equal(Color.Red, form1.BackColor);
+			Assert.Same(image, form1.BackgroundImage);
+		}
+
+		[Fact]
+		public void StartShowsForm1OverTheTaskbarAndCloseEndsTheProgram()
+		{
+			Rectangle placed = Rectangle.Empty;
+			bool closed = false;
+			Timer timer = new Timer { Interval = 300 };
+			timer.Tick += (sender, e) => {
+				timer.Dispose();
+				placed = form1.Visible ? form1.Bounds : Rectangle.Empty;
+				form2.Button1.PerformClick();
+				closed = form2.IsDisposed;
+				form2.Dispose();
+			};
+			timer.Start();
+			typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
+			Rectangle screen = Screen.PrimaryScreen.Bounds;
+			Rectangle work = Screen.PrimaryScreen.WorkingArea;
+			Assert.Equal(Rectangle.FromLTRB(screen.Left, work.Bottom, screen.Right, screen.Bottom), placed);
+			Assert.True(closed);
 		}
 	}
 }
