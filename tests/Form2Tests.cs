@@ -22,11 +22,19 @@ namespace Aero_Taskbar_Color_Changer.Tests
 			form1.Dispose();
 		}
 
-		private static void Click(Control control, string onEvent = "OnClick")
+		private static void Click(Control control)
 		{
-			MethodInfo raise = control.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance);
-			object args = onEvent == "OnClick" ? EventArgs.Empty : (object)new LinkLabelLinkClickedEventArgs(((LinkLabel)control).Links[0]);
-			raise.Invoke(control, new object[] { args });
+			Raise(control, "OnClick", EventArgs.Empty);
+		}
+
+		private static void Click(LinkLabel link)
+		{
+			Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+		}
+
+		private static void Raise(Control control, string onEvent, EventArgs args)
+		{
+			control.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { args });
 		}
 
 		// Answers the dialog that opens next, as a user would: types into its focused box, then presses a button.
@@ -59,7 +67,7 @@ namespace Aero_Taskbar_Color_Changer.Tests
 			form1.BackgroundImage = new Bitmap(4, 4);
 			form2.ColorDialog1.Color = Color.Teal;
 			Answer("OK");
-			Click(form2.LinkLabel1, "OnLinkClicked");
+			Click(form2.LinkLabel1);
 			Assert.Equal(Color.Teal.ToArgb(), form1.BackColor.ToArgb());
 			Assert.Null(form1.BackgroundImage);
 		}
@@ -73,7 +81,7 @@ namespace Aero_Taskbar_Color_Changer.Tests
 				bitmap.Save(png, ImageFormat.Png);
 			}
 			Answer("Open", png);
-			Click(form2.LinkLabel2, "OnLinkClicked");
+			Click(form2.LinkLabel2);
 			Bitmap shown = (Bitmap)form1.BackgroundImage;
 			Assert.Equal(new Size(6, 3), shown.Size);
 			Assert.Equal(Color.Orange.ToArgb(), shown.GetPixel(0, 0).ToArgb());
@@ -87,9 +95,9 @@ namespace Aero_Taskbar_Color_Changer.Tests
 			form1.BackColor = Color.Red;
 			form2.ColorDialog1.Color = Color.Teal;
 			Answer("Cancel");
-			Click(form2.LinkLabel1, "OnLinkClicked");
+			Click(form2.LinkLabel1);
 			Answer("Cancel");
-			Click(form2.LinkLabel2, "OnLinkClicked");
+			Click(form2.LinkLabel2);
 			Assert.Equal(Color.Red, form1.BackColor);
 			Assert.Same(image, form1.BackgroundImage);
 		}
