@@ -612,6 +612,7 @@ namespace Aero_Taskbar_Color_Changer
 		private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			if ((ColorDialog1.ShowDialog() == DialogResult.OK)) {
+				My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 				My.MyProject.Forms.Form1.BackgroundImage = null;
 				My.MyProject.Forms.Form1.BackColor = ColorDialog1.Color;
 			}
@@ -619,54 +620,63 @@ namespace Aero_Taskbar_Color_Changer
 
 		private void PictureBox1_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.SkyBlue;
 		}
 
 		private void PictureBox2_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.Blue;
 		}
 
 		private void PictureBox3_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.RoyalBlue;
 		}
 
 		private void PictureBox4_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.Green;
 		}
 
 		private void PictureBox5_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.LightGreen;
 		}
 
 		private void PictureBox6_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.Yellow;
 		}
 
 		private void PictureBox7_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.Orange;
 		}
 
 		private void PictureBox8_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.Red;
 		}
 
 		private void PictureBox9_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.Pink;
 		}
@@ -677,24 +687,28 @@ namespace Aero_Taskbar_Color_Changer
 
 		private void PictureBox10_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.LightPink;
 		}
 
 		private void PictureBox11_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.Violet;
 		}
 
 		private void PictureBox12_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.Gray;
 		}
 
 		private void PictureBox13_Click(object sender, EventArgs e)
 		{
+			My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 			My.MyProject.Forms.Form1.BackgroundImage = null;
 			My.MyProject.Forms.Form1.BackColor = Color.White;
 		}
@@ -707,7 +721,9 @@ namespace Aero_Taskbar_Color_Changer
 		private void LinkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			if ((OpenFileDialog1.ShowDialog() == DialogResult.OK)) {
+				Image oldImage = My.MyProject.Forms.Form1.BackgroundImage;
 				My.MyProject.Forms.Form1.BackgroundImage = Image.FromFile(OpenFileDialog1.FileName);
+				oldImage?.Dispose();
 			}
 		}
 	}

@@ -55,21 +55,25 @@ namespace Aero_Taskbar_Color_Changer.Tests
 		[Fact]
 		public void SwatchGivesForm1ItsColourAndClearsAnEarlierImage()
 		{
-			form1.BackgroundImage = new Bitmap(4, 4);
+			Image earlier = new Bitmap(4, 4);
+			form1.BackgroundImage = earlier;
 			Click(form2.PictureBox8);
 			Assert.Equal(Color.Red, form1.BackColor);
 			Assert.Null(form1.BackgroundImage);
+			Assert.Throws<ArgumentException>(() => earlier.Width);
 		}
 
 		[Fact]
 		public void OwnColourOnOkGivesForm1TheChosenColourAndClearsTheImage()
 		{
-			form1.BackgroundImage = new Bitmap(4, 4);
+			Image earlier = new Bitmap(4, 4);
+			form1.BackgroundImage = earlier;
 			form2.ColorDialog1.Color = Color.Teal;
 			Answer("OK");
 			Click(form2.LinkLabel1);
 			Assert.Equal(Color.Teal.ToArgb(), form1.BackColor.ToArgb());
 			Assert.Null(form1.BackgroundImage);
+			Assert.Throws<ArgumentException>(() => earlier.Width);
 		}
 
 		[Fact]
@@ -80,11 +84,14 @@ namespace Aero_Taskbar_Color_Changer.Tests
 				bitmap.SetPixel(0, 0, Color.Orange);
 				bitmap.Save(png, ImageFormat.Png);
 			}
+			Image earlier = new Bitmap(4, 4);
+			form1.BackgroundImage = earlier;
 			Answer("Open", png);
 			Click(form2.LinkLabel2);
 			Bitmap shown = (Bitmap)form1.BackgroundImage;
 			Assert.Equal(new Size(6, 3), shown.Size);
 			Assert.Equal(Color.Orange.ToArgb(), shown.GetPixel(0, 0).ToArgb());
+			Assert.Throws<ArgumentException>(() => earlier.Width);
 		}
 
 		[Fact]
