@@ -321,13 +321,13 @@ namespace Aero_Taskbar_Color_Changer
 			get { return _Button1; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler value_Click1 = this.Button1_Click;
+				EventHandler value_Click = this.Button1_Click;
 				if (_Button1 != null) {
-					_Button1.Click -= value_Click1;
+					_Button1.Click -= value_Click;
 				}
 				_Button1 = value;
 				if (_Button1 != null) {
-					_Button1.Click += value_Click1;
+					_Button1.Click += value_Click;
 				}
 			}
 		}
