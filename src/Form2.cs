@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Aero_Taskbar_Color_Changer
 {
@@ -71,7 +70,7 @@ namespace Aero_Taskbar_Color_Changer
 			//Label1
 			//
 			this.Label1.AutoSize = true;
-			this.Label1.Font = new System.Drawing.Font("Segoe UI", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			this.Label1.Font = new System.Drawing.Font("Segoe UI", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.Label1.ForeColor = System.Drawing.SystemColors.HotTrack;
 			this.Label1.Location = new System.Drawing.Point(12, 9);
 			this.Label1.Name = "Label1";
@@ -224,7 +223,7 @@ namespace Aero_Taskbar_Color_Changer
 			//
 			this.LinkLabel1.ActiveLinkColor = System.Drawing.Color.Navy;
 			this.LinkLabel1.AutoSize = true;
-			this.LinkLabel1.Font = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			this.LinkLabel1.Font = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.LinkLabel1.ForeColor = System.Drawing.SystemColors.HotTrack;
 			this.LinkLabel1.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
 			this.LinkLabel1.LinkColor = System.Drawing.SystemColors.MenuHighlight;
@@ -248,7 +247,7 @@ namespace Aero_Taskbar_Color_Changer
 			//
 			this.LinkLabel2.ActiveLinkColor = System.Drawing.Color.Navy;
 			this.LinkLabel2.AutoSize = true;
-			this.LinkLabel2.Font = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			this.LinkLabel2.Font = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.LinkLabel2.ForeColor = System.Drawing.SystemColors.HotTrack;
 			this.LinkLabel2.LinkColor = System.Drawing.SystemColors.MenuHighlight;
 			this.LinkLabel2.Location = new System.Drawing.Point(13, 308);
@@ -287,7 +286,7 @@ namespace Aero_Taskbar_Color_Changer
 			this.Controls.Add(this.PictureBox1);
 			this.Controls.Add(this.Button1);
 			this.Controls.Add(this.Label1);
-			this.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			this.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;
