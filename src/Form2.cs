@@ -19,7 +19,7 @@ namespace Aero_Taskbar_Color_Changer
 		protected override void Dispose(bool disposing)
 		{
 			try {
-				if ((disposing && (this.components != null))) {
+				if (disposing && this.components != null) {
 					this.components.Dispose();
 				}
 			} finally {
@@ -610,7 +610,7 @@ namespace Aero_Taskbar_Color_Changer
 
 		private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if ((ColorDialog1.ShowDialog() == DialogResult.OK)) {
+			if (ColorDialog1.ShowDialog() == DialogResult.OK) {
 				My.MyProject.Forms.Form1.BackgroundImage?.Dispose();
 				My.MyProject.Forms.Form1.BackgroundImage = null;
 				My.MyProject.Forms.Form1.BackColor = ColorDialog1.Color;
@@ -719,7 +719,7 @@ namespace Aero_Taskbar_Color_Changer
 
 		private void LinkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if ((OpenFileDialog1.ShowDialog() == DialogResult.OK)) {
+			if (OpenFileDialog1.ShowDialog() == DialogResult.OK) {
 				Image oldImage = My.MyProject.Forms.Form1.BackgroundImage;
 				My.MyProject.Forms.Form1.BackgroundImage = Image.FromFile(OpenFileDialog1.FileName);
 				oldImage?.Dispose();
